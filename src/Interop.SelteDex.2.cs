@@ -4,8 +4,9 @@ namespace SelteDex
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch ids on each member must match the type library's numbering; reordering members here
-    /// does not change which COM method is called, but changing a DispId does.
+    /// Dispatch ids on each member must match the type library's numbering. These interfaces are
+    /// dual, so early-bound calls go by member order: reordering members here changes which COM
+    /// method is called, and so does changing a DispId.
     /// </summary>
     [ComImport, TypeLibType((short) 0x1040), Guid("EFB52350-ED6A-4D9E-9ED1-19BE62654D2C")]
     public interface IDecks

@@ -148,7 +148,7 @@ namespace SelteDex
 
         /// <summary>
         /// This overload returns four more roof live values than IForces1.GetGravBeamForcesLeftAt,
-        /// sixteen outputs against twelve, so the two are not interchangeable when switching
+        /// sixteen parameters against twelve, so the two are not interchangeable when switching
         /// interfaces.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]

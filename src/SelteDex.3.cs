@@ -48,8 +48,8 @@ namespace SelteDex
         void GetBeamDesignMoments(int lBeamID, ref double pdSEff_or_Mnp, ref double pdLeftPosMom, ref double pdLeftNegMom, ref double pdMidSpanPosMom, ref double pdMidSpanNegMom, ref double pdRightPosMom, ref double pdRightNegMom);
 
         /// <summary>
-        /// The arguments run right, center, left within each group, the reverse of
-        /// GetBeamNonCompDisp's ordering convention, so map them by name and not by position.
+        /// The arguments run right, center, left within each group, as in GetBeamNonCompDisp; map
+        /// them by name and not by position.
         /// </summary>
         [DispId(6)]
         void GetBeamCompDisp(int lBeamID, ref double pdInitialRight, ref double pdInitialCenter, ref double pdInitialLeft, ref double pdPostLiveRight, ref double pdPostLiveCenter, ref double pdPostLiveLeft, ref double pdPostTotalRight, ref double pdPostTotalCenter, ref double pdPostTotalLeft, ref double pdNetTotalRight, ref double pdNetTotalCenter, ref double pdNetTotalLeft);
