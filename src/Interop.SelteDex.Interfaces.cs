@@ -172,7 +172,7 @@ public interface ILoading1 {
     /// </summary>
     [DispId(30)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    int GetLoadSetPropInfo(int lLoadSetPropID, [In, MarshalAs(UnmanagedType.BStr)] ref string pbstrLabel, ref int plNumCaseIDsUsed, ref int palCaseIDsUsed, ref int plNumReferances);
+    int GetLoadSetPropInfo(int lLoadSetPropID, [MarshalAs(UnmanagedType.BStr)] ref string pbstrLabel, ref int plNumCaseIDsUsed, ref int palCaseIDsUsed, ref int plNumReferances);
 
     /// <summary>
     /// lArraySize tells the component how many SLoad entries the buffer starting at

@@ -29,6 +29,8 @@ public class LoadCaseAndCombinationTests
         Assert.Equal("in Int32 lPropSetID, in Double dStartX, in Double dStartY, in Double dEndX, in Double dEndY", Params(typeof(ILineLoadSets), "Add"));
         Assert.Equal("Int32 nNumCases, in COMBO_MATERIAL_TYPE eType, in ref SLoadCase_CmbGen_DA pAllCases", Params(typeof(ILoading1), "SetLoadCaseForGen"));
         Assert.Equal("in COMBO_MATERIAL_TYPE eType, Int32 nNumCombos, in ref SLoadCombos_CmbGen_DA pCombos", Params(typeof(ILoading1), "SetCombos"));
+        // The load set property's label comes back to the caller, as the other string outputs of ILoading1 do.
+        Assert.Equal("Int32 lLoadSetPropID, ref BStr String pbstrLabel, ref Int32 plNumCaseIDsUsed, ref Int32 palCaseIDsUsed, ref Int32 plNumReferances", Params(typeof(ILoading1), "GetLoadSetPropInfo"));
 
         // Records.
         Assert.Equal((64, 84), (Offset<SLoadCase_CmbGen_DA>("bUseFlag"), Marshal.SizeOf<SLoadCase_CmbGen_DA>()));
