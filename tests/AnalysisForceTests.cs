@@ -4,7 +4,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 7: analysis forces and reactions.
+// Analysis forces and reactions.
 public class AnalysisForceTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using SelteDex;
 using Xunit;
 
-// The rules every job rests on.
+// The rules every declaration rests on.
 public class AssemblyRulesTests
 {
     static readonly Type[] Types = typeof(IBeam).Assembly.GetTypes();

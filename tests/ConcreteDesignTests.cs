@@ -5,7 +5,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 9: concrete design state and results.
+// Concrete design state and results.
 public class ConcreteDesignTests
 {
     [Fact]

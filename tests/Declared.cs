@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-// The few lookups the job tests share; they read only what the library declares.
+// The few lookups the declaration tests share; they read only what the library declares.
 static class Declared
 {
     public static IEnumerable<int> Run(int first, int last) => Enumerable.Range(first, last - first + 1);

@@ -4,7 +4,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 1: add, read and move layout members and slabs of a floor type.
+// Add, read and move layout members and slabs of a floor type.
 public class FloorTypeLayoutTests
 {
     [Fact]

@@ -3,7 +3,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 6: gravity loads on members.
+// Gravity loads on members.
 public class GravityLoadTests
 {
     [Fact]

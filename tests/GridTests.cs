@@ -4,7 +4,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 4: grids.
+// Grids.
 public class GridTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 5: load cases, combinations and load sets.
+// Load cases, combinations and load sets.
 public class LoadCaseAndCombinationTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 8: model data, geometry and module status.
+// Model data, geometry and module status.
 public class ModelDataTests
 {
     [Fact]

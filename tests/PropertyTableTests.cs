@@ -4,7 +4,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 3: property tables: decks, concrete and other sections, slabs, piles, materials.
+// Property tables: decks, concrete and other sections, slabs, piles, materials.
 public class PropertyTableTests
 {
     [Fact]

@@ -3,7 +3,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 10: steel design.
+// Steel design.
 public class SteelDesignTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using SelteDex;
 using Xunit;
 using static Declared;
 
-// Job 2: story members: beams with coordinates and results, braces, footings, wall cuts and openings, diaphragms.
+// Story members: beams with coordinates and results, braces, footings, wall cuts and openings, diaphragms.
 public class StoryMemberTests
 {
     [Fact]
