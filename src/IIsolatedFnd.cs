@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interface for one isolated footing; calls go straight to the native object through the
     /// runtime, so member order and DispIds must match the type library exactly.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("CD22E2B0-B59A-4251-80A0-D69D8352D796")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CD22E2B0-B59A-4251-80A0-D69D8352D796")]
     public interface IIsolatedFnd
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace SelteDex
     /// <summary>
     /// COM collection of isolated footings.
     /// </summary>
-    [TypeLibType(0x1040), ComImport, Guid("E4CE00EA-4B64-4DAE-BC25-5FB83B7573EC")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("E4CE00EA-4B64-4DAE-BC25-5FB83B7573EC")]
     public interface IIsolatedFnds
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interface for one layout beam; several members are write-only, so values like frame
     /// number or section label can be set but not read back through this interface.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("D4ECDFE7-3B85-4586-8501-9E174B547173")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D4ECDFE7-3B85-4586-8501-9E174B547173")]
     public interface ILayoutBeam
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -7,7 +7,7 @@ namespace SelteDex
     /// <summary>
     /// COM collection of layout beams with add, delete and filter.
     /// </summary>
-    [TypeLibType(0x1040), ComImport, Guid("7ED41848-ACBA-403E-A839-B83B7FF60027")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("7ED41848-ACBA-403E-A839-B83B7FF60027")]
     public interface ILayoutBeams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

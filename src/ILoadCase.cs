@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interop view of one load case; the GUID and DispIds must match the registered type
     /// library, so changing or reordering them breaks binding to the native component.
     /// </summary>
-    [Guid("BDCC83A9-31E6-4075-A255-0F51807EA575"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("BDCC83A9-31E6-4075-A255-0F51807EA575"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILoadCase
     {
         [DispId(1)]

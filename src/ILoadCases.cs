@@ -4,7 +4,7 @@ namespace SelteDex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("DA0D0CCF-0727-497F-A690-0AC47849BDD5"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("DA0D0CCF-0727-497F-A690-0AC47849BDD5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILoadCases
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

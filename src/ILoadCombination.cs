@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interop view of one load combination; its terms are reached through
     /// GetLoadCombinationTerms.
     /// </summary>
-    [Guid("DC03216E-1E22-4142-9517-32F3079F9EBE"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("DC03216E-1E22-4142-9517-32F3079F9EBE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILoadCombination
     {
         [DispId(1)]

@@ -4,7 +4,7 @@ namespace SelteDex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("1ECE0215-0434-4B9C-9C99-7FE9BF5E5662"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("1ECE0215-0434-4B9C-9C99-7FE9BF5E5662"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILoadCombinationTerm
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace SelteDex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("B1095733-E1C5-4DC6-AFC2-D127A85DB24E"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("B1095733-E1C5-4DC6-AFC2-D127A85DB24E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILoadCombinationTerms
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SelteDex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("2E01608A-21A8-429F-A92B-5253E7E5D5B3"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("2E01608A-21A8-429F-A92B-5253E7E5D5B3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILoadCombinations
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interop view of the wall openings collection; the DispId values must match the type
     /// library, so reordering or renumbering members breaks late-bound calls.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("CA11A7EC-617F-481A-BF06-0E7B3D0DA77A")]
     [ComImport]
     public interface IRawWallOpenings

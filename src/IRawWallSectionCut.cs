@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interop view of one wall section cut; each property's getter and setter share the DispId
     /// of the property itself.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("D0F853DC-8B04-4477-BFA4-6751C19BB12B")]
     [ComImport]
     public interface IRawWallSectionCut

@@ -9,7 +9,7 @@ namespace SelteDex
     /// takes a position.
     /// </summary>
     [Guid("E0DABEAE-0F06-4187-AC53-78D82356159B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRawWallSectionCuts
     {

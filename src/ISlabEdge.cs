@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interop view of one straight slab edge given by start and end points in plan.
     /// </summary>
     [Guid("147C19C5-E166-48BD-AC4F-B480B84F3548")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISlabEdge
     {

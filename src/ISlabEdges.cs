@@ -7,7 +7,7 @@ namespace SelteDex
     /// <summary>
     /// Edge collection with no UIDs: GetAt and Delete both take a position in the collection.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C90A1E2F-3D14-4622-A3D3-C60DDC3CF9F6")]
     [ComImport]
     public interface ISlabEdges

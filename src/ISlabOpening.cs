@@ -8,7 +8,7 @@ namespace SelteDex
     /// COM interop view of one slab opening; its UID is read-only and is the key used by the
     /// openings collection.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("75AB35BB-946D-4C4B-A595-86F0573DC78C")]
     [ComImport]
     public interface ISlabOpening

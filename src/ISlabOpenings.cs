@@ -9,7 +9,7 @@ namespace SelteDex
     /// Delete take UIDs.
     /// </summary>
     [Guid("CE0C03CC-1C38-4817-A737-769ECABDCCD6")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISlabOpenings
     {

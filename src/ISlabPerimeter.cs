@@ -9,7 +9,7 @@ namespace SelteDex
     /// perimeters collection.
     /// </summary>
     [Guid("4070BEA4-57E0-4E6E-8DCA-BAD4EF58C685")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISlabPerimeter
     {

@@ -9,7 +9,7 @@ namespace SelteDex
     /// Delete take UIDs.
     /// </summary>
     [Guid("8BD660CB-61C1-4A06-BE78-A82E126AB685")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISlabPerimeters
     {

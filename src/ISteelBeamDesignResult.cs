@@ -7,7 +7,7 @@ namespace SelteDex
     /// <summary>
     /// COM interop view of a steel beam design result, exposing shear stud counts for each segment.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("39CC6041-BF9D-4340-BFC9-ACB6D33707E3")]
     [ComImport]
     public interface ISteelBeamDesignResult

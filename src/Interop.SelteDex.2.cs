@@ -8,7 +8,7 @@ namespace SelteDex
     /// dual, so early-bound calls go by member order: reordering members here changes which COM
     /// method is called, and so does changing a DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("EFB52350-ED6A-4D9E-9ED1-19BE62654D2C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EFB52350-ED6A-4D9E-9ED1-19BE62654D2C")]
     public interface IDecks
     {
         /// <summary>
@@ -29,14 +29,14 @@ namespace SelteDex
         int Filter([In] EDeckFilter eFilter, [In, MarshalAs(UnmanagedType.Struct)] object varFilterCriteria);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("CA8A32D5-3659-49BA-BB7F-393F50D9D712")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CA8A32D5-3659-49BA-BB7F-393F50D9D712")]
     public interface IDiaphragm
     {
         [DispId(1)][return: MarshalAs(UnmanagedType.Interface)]
         IPointLoads GetPointLoads([In] EAnalysisResultType eAnalysisType, [In] int lLoadCaseID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("3D7C44A6-119E-4F7A-A1CC-4D0710DA9EEE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3D7C44A6-119E-4F7A-A1CC-4D0710DA9EEE")]
     public interface IDiaphragms
     {
         [DispId(1)]
@@ -47,7 +47,7 @@ namespace SelteDex
         IDiaphragm Get([In] int lUID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("3869EBE4-2AD2-4A42-B31E-CA1FF5E25031")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3869EBE4-2AD2-4A42-B31E-CA1FF5E25031")]
     public interface IFinalWallOpening
     {
         /// <summary>
@@ -63,7 +63,7 @@ namespace SelteDex
         IPoints GetOpeningVertices();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("EED9A301-D28E-43E1-9850-B1A76D5B52C0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EED9A301-D28E-43E1-9850-B1A76D5B52C0")]
     public interface IFinalWallOpenings
     {
         [DispId(1)]
@@ -74,7 +74,7 @@ namespace SelteDex
         IFinalWallOpening Get([In] int lUID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("B00108B1-19C9-44F7-8A4B-67A5E918B7AD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B00108B1-19C9-44F7-8A4B-67A5E918B7AD")]
     public interface IFloorType
     {
         [DispId(1)][return: MarshalAs(UnmanagedType.Interface)]
@@ -126,7 +126,7 @@ namespace SelteDex
         void GetSurfaceLoadSets([MarshalAs(UnmanagedType.Interface)] ref ISurfaceLoadSets ppSurfaceLoadSets);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0CE2BB50-C577-4EBB-9CC5-60EB55E1F64B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0CE2BB50-C577-4EBB-9CC5-60EB55E1F64B")]
     public interface IFloorTypes
     {
         [DispId(1)]

@@ -9,7 +9,7 @@ namespace SelteDex
     /// </summary>
     [ComImport()]
     [Guid("32ADDB00-AEDB-460D-A9B3-E116A2A5C1C6")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IForces1
     {
         /// <summary>
@@ -129,7 +129,7 @@ namespace SelteDex
     /// </summary>
     [ComImport()]
     [Guid("FD4F2647-0317-43B3-A023-6FFC3EFB880D")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IForces2
     {
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]

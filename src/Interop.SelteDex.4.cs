@@ -2,7 +2,7 @@ namespace SelteDex {
     /// <summary>
     /// ILayoutColumn Interface
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("99B02BAB-CE9C-4B55-8AE4-74F2623E1F61")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILayoutColumn {
@@ -248,7 +248,7 @@ namespace SelteDex {
     /// when the DispIds stay the same. The TypeLibType value combines the dual and dispatchable
     /// type flags, so the same members are also reachable by DispId through IDispatch.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("02BBD643-4C8C-4A1C-B19B-7C4EAAE3B53E")]
     [System.Runtime.InteropServices.ComImport()]
     /// <summary>
@@ -307,7 +307,7 @@ namespace SelteDex {
     /// <summary>
     /// Same dual-interface layout rule as the other interfaces: member order is the vtable order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8A70909F-E870-46A5-A2F9-6D168E479D54")]
     [System.Runtime.InteropServices.ComImport()]
     /// <summary>
@@ -475,7 +475,7 @@ namespace SelteDex {
     /// <summary>
     /// This collection has no Filter member, unlike the column and brace collections.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("37AD8B31-820E-4846-9FBF-5EF4014C476B")]
     [System.Runtime.InteropServices.ComImport()]
     /// <summary>
@@ -513,7 +513,7 @@ namespace SelteDex {
     /// <summary>
     /// Same dual-interface layout rule as the other interfaces: member order is the vtable order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1AF867F2-E550-47BE-AF8C-20BEA877B1FB")]
     [System.Runtime.InteropServices.ComImport()]
     /// <summary>
@@ -754,7 +754,7 @@ namespace SelteDex {
     /// <summary>
     /// Same dual-interface layout rule as the other interfaces: member order is the vtable order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("01656004-096F-442A-8118-71A428BCFE01")]
     [System.Runtime.InteropServices.ComImport()]
     /// <summary>

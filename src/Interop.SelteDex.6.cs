@@ -8,7 +8,7 @@ namespace SelteDex {
     /// it, since callers bind by dispatch id and vtable slot. ComConversionLoss marks members whose
     /// native pointer types became IntPtr here, so the marshaler does not copy those buffers.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComConversionLoss()]
     [Guid("88475CB3-6D68-4188-97AC-44ABCB703C1D")]
     [ComImport()]

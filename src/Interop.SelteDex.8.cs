@@ -9,7 +9,7 @@ namespace SelteDex
     /// number the COM type library assigns; renumbering breaks late-bound callers even if the
     /// signature is unchanged.
     /// </summary>
-    [ComImport, Guid("D986350A-C1D5-4A07-A219-F2E9567D9902"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("D986350A-C1D5-4A07-A219-F2E9567D9902"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IModelGeometry2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -82,7 +82,7 @@ namespace SelteDex
         int GetMemberInfoAtPointOnStory([In] double dX, [In] double dY, [In] int lStoryID, [In, Out] ref EUniqueMemberTypeID peSupportType, [In, Out] ref int plSupportID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("472F3699-98EC-48E0-A2A1-5727A99C0EF7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("472F3699-98EC-48E0-A2A1-5727A99C0EF7")]
     public interface IModelGrid
     {
         [DispId(1)]
@@ -116,7 +116,7 @@ namespace SelteDex
         int bDisplayLabelAtJ { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] [param: In] set; }
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0C3A7BA7-A2E8-497C-80D0-79A7E5B76883")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0C3A7BA7-A2E8-497C-80D0-79A7E5B76883")]
     public interface IModelGrids
     {
         /// <summary>
@@ -148,7 +148,7 @@ namespace SelteDex
         int Delete([In] int lUID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("13A8D8F2-722A-4722-A48D-9AF70F47C643")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("13A8D8F2-722A-4722-A48D-9AF70F47C643")]
     public interface IModelStatus1
     {
         /// <summary>
@@ -195,7 +195,7 @@ namespace SelteDex
         void GetLastError([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrShortError, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrLongError, [In, Out] ref int plErrorID);
     }
 
-    [ComImport, Guid("8D179468-46D0-4E80-8B0B-7291BC9CA71D"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("8D179468-46D0-4E80-8B0B-7291BC9CA71D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INonCompDeckProp
     {
         /// <summary>
@@ -205,7 +205,7 @@ namespace SelteDex
         double dSelfWeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
     }
 
-    [ComImport, Guid("8C3ECA37-ED91-470F-B0A2-F4999CCCFBC0"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("8C3ECA37-ED91-470F-B0A2-F4999CCCFBC0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INonCompDeckProps
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -218,7 +218,7 @@ namespace SelteDex
         SelteDex.INonCompDeckProp Get([In] int lUID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("5C49963D-CA30-42D9-BB0D-84619690FAF6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5C49963D-CA30-42D9-BB0D-84619690FAF6")]
     public interface IOtherMaterial
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SelteDex {
     /// the type library exactly, or the cast from the COM object to this interface fails.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00B7EA5B-F2D4-4831-ADA6-21776E867299")]
     public interface IGravityLoads1 {
         

@@ -6,7 +6,7 @@ namespace SelteDex
     /// _IGravitySteelDesign1 Interface
     /// </summary>
     [Guid("0B7D411E-D430-4CD9-BDED-0871E72E0E4B")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IGravitySteelDesign1
     {
@@ -96,7 +96,7 @@ namespace SelteDex
     /// _IGridSystem Interface
     /// </summary>
     [Guid("4E3E78DB-60F3-4319-A5BF-3B5B736799C7")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IGridSystem
     {
@@ -197,7 +197,7 @@ namespace SelteDex
     /// _IGridSystems Interface
     /// </summary>
     [Guid("9900D8A0-63FD-44A2-921B-0E758FF6CD92")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IGridSystems
     {
@@ -256,7 +256,7 @@ namespace SelteDex
     /// _IHorizBrace Interface
     /// </summary>
     [Guid("7F4B6FD1-DBF8-436A-B94F-16CF526EE0CC")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IHorizBrace
     {
@@ -510,7 +510,7 @@ namespace SelteDex
     /// _IHorizBraces Interface
     /// </summary>
     [Guid("2EB775E1-EDD8-44AE-A34B-F2E36714696A")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IHorizBraces
     {

@@ -14,7 +14,7 @@ public class AnalysisForceTests
             Assert.Equal(Run(1, last), DispIds(type));
         // Same names, other slots: Reset is DispId 7 in IForces1 and DispId 3 in IForces2.
         Assert.Equal((7, 3), (DispId(typeof(IForces1), "Reset"), DispId(typeof(IForces2), "Reset")));
-        Assert.Equal((TypeLibTypeFlags)4160, typeof(IForces1).GetCustomAttributes(typeof(TypeLibTypeAttribute), false).Cast<TypeLibTypeAttribute>().Single().Value);
+        Assert.Equal(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable, typeof(IForces1).GetCustomAttributes(typeof(TypeLibTypeAttribute), false).Cast<TypeLibTypeAttribute>().Single().Value);
 
         // IForces2's gravity forces: four more roof live values, sixteen parameters against twelve.
         Assert.Equal((12, 16), (typeof(IForces1).GetMethod("GetGravBeamForcesLeftAt").GetParameters().Length, typeof(IForces2).GetMethod("GetGravBeamForcesLeftAt").GetParameters().Length));
