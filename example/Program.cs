@@ -23,8 +23,8 @@ ILoadCombinations combinations = ModelServerStandIn.Create<ILoadCombinations>();
 ILayoutBeams layoutBeams = floorTypes.Add(args[0]).GetLayoutBeams();
 foreach (var beam in beams)
 {
-    var c = beam.Select(number => double.Parse(number, CultureInfo.InvariantCulture)).ToArray();
-    layoutBeams.Add(default(EMATERIALTYPES), c[0], c[1], 0, c[2], c[3], 0).SetLayoutCoordinates(c[0], c[1], 0, c[2], c[3], 0, 0, 0);
+    var coordinates = beam.Select(number => double.Parse(number, CultureInfo.InvariantCulture)).ToArray();
+    layoutBeams.Add(default(EMATERIALTYPES), coordinates[0], coordinates[1], 0, coordinates[2], coordinates[3], 0).SetLayoutCoordinates(coordinates[0], coordinates[1], 0, coordinates[2], coordinates[3], 0, 0, 0);
 }
 ILoadCombinationTerms terms = combinations.Add().GetLoadCombinationTerms();
 terms.Add(1.2, 1);

@@ -68,9 +68,9 @@ namespace SelteDex.StandIn {
                 result = method.ReturnType == typeof(int) ? 0 : result;
             }
             for (int i = 0; i < parameters.Length; i++) {
-                var own = parameters[i].Name;
+                var parameterName = parameters[i].Name;
                 if (parameters[i].ParameterType.IsByRef
-                        && (kept.TryGetValue(own, out var value) || own.StartsWith("p") && kept.TryGetValue(own.Substring(1), out value))
+                        && (kept.TryGetValue(parameterName, out var value) || parameterName.StartsWith("p") && kept.TryGetValue(parameterName.Substring(1), out value))
                         && parameters[i].ParameterType.GetElementType().IsInstanceOfType(value)) {
                     args[i] = value;
                 }
